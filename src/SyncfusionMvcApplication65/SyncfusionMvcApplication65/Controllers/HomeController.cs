@@ -1,0 +1,31 @@
+using Syncfusion.JavaScript;
+using Syncfusion.JavaScript.DataSources;
+using System;
+using System.Web;
+using System.Web.Mvc;
+using System.Web.Security;
+
+
+namespace SyncfusionMvcApplication65.Controllers
+{
+    public class HomeController : Controller
+    {
+        public ActionResult Index()
+        {
+            return View();
+        }
+        public ActionResult About()
+        {
+            ViewBag.Message = "Your application description page.";
+
+            return View();
+        }
+
+        public ActionResult Contact()
+        {
+            ViewBag.Message = "Your contact page.";
+
+            return View();
+        }
+    }
+}
