@@ -1,0 +1,3 @@
+<%@ Page Inherits="System.Web.Mvc.ViewPage" %>
+<h2>Contact</h2>
+<p><%: ViewBag.Message %></p>

@@ -1,0 +1,13 @@
+// Stand-in for Syncfusion's server library: only what the controllers use.
+namespace Syncfusion.JavaScript
+{
+    public class DataManager
+    {
+        public int Skip { get; set; }
+        public int Take { get; set; }
+    }
+}
+
+namespace Syncfusion.JavaScript.DataSources
+{
+}
