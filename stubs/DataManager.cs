@@ -1,4 +1,4 @@
-// Stand-in for Syncfusion's server library: only what the controllers use.
+// Stand-in for Syncfusion's server library.
 namespace Syncfusion.JavaScript
 {
     public class DataManager

@@ -28,18 +28,21 @@ namespace SyncfusionMvcApplication65.Controllers
 
 
 
+        [HttpPost]
         public ActionResult DialogUpdate(EditableOrder value)
         {
             OrderRepository.Update(value);
             IList<EditableOrder> query = OrderRepository.GetAllRecords();
             return Json(value, JsonRequestBehavior.AllowGet);
         }
+        [HttpPost]
         public ActionResult DialogInsert(EditableOrder value)
         {
             OrderRepository.Add(value);
             IList<EditableOrder> query = OrderRepository.GetAllRecords();
             return Json(value, JsonRequestBehavior.AllowGet);
         }
+        [HttpPost]
         public ActionResult DialogDelete(int key)
         {
             OrderRepository.Delete(key);

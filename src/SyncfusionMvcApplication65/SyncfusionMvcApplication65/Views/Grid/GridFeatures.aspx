@@ -7,10 +7,9 @@ var skip = 0, count = 1;
 function load(s) {
     if (s < 0 || s >= count) return;
     fetch("/Grid/DataSource?take=10&skip=" + s).then(r => r.json()).then(d => {
-        var grid = document.getElementById("Grid");
-        grid.innerHTML = "<tr><th>OrderID<th>CustomerID";
+        Grid.innerHTML = "<tr><th>OrderID<th>CustomerID";
         d.result.forEach(o => {
-            var row = grid.insertRow();
+            var row = Grid.insertRow();
             row.insertCell().textContent = o.OrderID;
             row.insertCell().textContent = o.CustomerID;
         });
