@@ -32,14 +32,12 @@ namespace SyncfusionMvcApplication65.Controllers
         public ActionResult DialogUpdate(EditableOrder value)
         {
             OrderRepository.Update(value);
-            IList<EditableOrder> query = OrderRepository.GetAllRecords();
             return Json(value, JsonRequestBehavior.AllowGet);
         }
         [HttpPost]
         public ActionResult DialogInsert(EditableOrder value)
         {
             OrderRepository.Add(value);
-            IList<EditableOrder> query = OrderRepository.GetAllRecords();
             return Json(value, JsonRequestBehavior.AllowGet);
         }
         [HttpPost]
