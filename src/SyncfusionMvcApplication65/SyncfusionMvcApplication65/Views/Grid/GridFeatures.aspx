@@ -7,9 +7,10 @@ var skip = 0, count = 1;
 function load(s) {
     if (s < 0 || s >= count) return;
     fetch("/Grid/DataSource?take=10&skip=" + s).then(r => r.json()).then(d => {
-        Grid.innerHTML = "<tr><th>OrderID<th>CustomerID";
+        var grid = document.getElementById("Grid");
+        grid.innerHTML = "<tr><th>OrderID<th>CustomerID";
         d.result.forEach(o => {
-            var row = Grid.insertRow();
+            var row = grid.insertRow();
             row.insertCell().textContent = o.OrderID;
             row.insertCell().textContent = o.CustomerID;
         });
